@@ -107,6 +107,13 @@ namespace eGO.ValidationTypes.Tests
             Assert.Equal(
                 new[] { "Pole 'PriezviskoFOp' nesmie začínat medzerou !" },
                 Messages(new SekciaPriezviskoFOp { PriezviskoFOp = " Novák" }));
+            Assert.Equal(
+                new[] { "Pole 'UlicaPO' nesmie začínat medzerou !" },
+                Messages(new SekciaAdresaZiadatelaPO
+                {
+                    UlicaPO = "Námestie Slovenského národného povstania  1",
+                    OkresSZNonCodeList = "Bratislava I", ObecPONonCodeList = "Bratislava", KrajSZNonCodeList = "Bratislavský",
+                }));
             Assert.Empty(Messages(new SekciaPriezviskoFOp { PriezviskoFOp = "Novák Horný" }));
             Assert.Empty(Messages(new SekciaEmialWebFO { WebFOp = "www.priklad.sk" }));
             Assert.Empty(Messages(new SekciaEmialWebFO { WebFOp = "" }));

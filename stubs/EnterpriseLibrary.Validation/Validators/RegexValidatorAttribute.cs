@@ -1,6 +1,6 @@
 // A small working replacement for the Validation Application Block, which no registry here serves.
-using System.Xml;
-using System.Xml.Schema;
+using System.Text;
+using System.Text.RegularExpressions;
 
 namespace Microsoft.Practices.EnterpriseLibrary.Validation.Validators
 {
@@ -21,32 +21,42 @@ namespace Microsoft.Practices.EnterpriseLibrary.Validation.Validators
         internal override void Validate(object value, ValidationResults results)
         {
             string text = value as string;
-            if (text != null && !Matches(text))
+            if (text != null && !Regex.IsMatch(text, @"\A(?:" + FromXmlSchema(pattern) + @")\z", RegexOptions.NonBacktracking))
             {
                 Fail(results);
             }
         }
 
-        private bool Matches(string text)
+        /// <summary>
+        /// Gives \s and \w the members they have in XML Schema: the four XML white-space characters,
+        /// and every character that is not punctuation, a separator or other (letters, marks,
+        /// numbers, symbols).
+        /// </summary>
+        private static string FromXmlSchema(string pattern)
         {
-            XmlSchemaSimpleTypeRestriction restriction = new XmlSchemaSimpleTypeRestriction();
-            restriction.BaseTypeName = new XmlQualifiedName("string", XmlSchema.Namespace);
-            restriction.Facets.Add(new XmlSchemaPatternFacet { Value = pattern });
-            XmlSchemaSimpleType type = new XmlSchemaSimpleType { Name = "pattern", Content = restriction };
-            XmlSchema schema = new XmlSchema();
-            schema.Items.Add(type);
-            XmlSchemaSet schemas = new XmlSchemaSet();
-            schemas.Add(schema);
-            schemas.Compile();
-            try
+            StringBuilder converted = new StringBuilder();
+            int classDepth = 0;
+            for (int i = 0; i < pattern.Length; i++)
             {
-                type.Datatype.ParseValue(text, new NameTable(), null);
-                return true;
+                char c = pattern[i];
+                if (c == '\\' && i + 1 < pattern.Length)
+                {
+                    char escaped = pattern[++i];
+                    string members = escaped == 's' ? @"\x20\t\n\r" : escaped == 'w' ? @"\p{L}\p{M}\p{N}\p{S}" : null;
+                    if (members == null)
+                    {
+                        converted.Append(c).Append(escaped);
+                    }
+                    else
+                    {
+                        converted.Append(classDepth > 0 ? members : "[" + members + "]");
+                    }
+                    continue;
+                }
+                classDepth += c == '[' ? 1 : c == ']' ? -1 : 0;
+                converted.Append(c);
             }
-            catch (XmlSchemaException)
-            {
-                return false;
-            }
+            return converted.ToString();
         }
     }
 }
