@@ -144,7 +144,7 @@ namespace eGO.ValidationTypes.FormVersion.v142
         /// </summary>
         [NotNullValidator("Pole 'UlicaFOp' musí byť vyplnené!")] 
 [StringLengthValidator(0,150, MessageTemplate="Pole 'UlicaFOp' môže obsahovať najviac 150 znakov!")] 
-[RegexValidator("([^\\s]+(\\s?))+","Pole 'UlicaFOp' nesmie začínat medzerou !", MessageTemplate="Pole 'UlicaFOp' nesmie začínat medzerou !")] 
+[RegexValidator("^([^\\s]+(\\s?))+","Pole 'UlicaFOp' nesmie začínat medzerou !", MessageTemplate="Pole 'UlicaFOp' nesmie začínat medzerou !")] 
 [XmlNamePath("ziadost_hromadnej_prestavby_vozidla/udaje_ziadatel_FOp/nadpis_adr_zia_FOp/UlicaFOp","UlicaFOp")] 
         public string UlicaFOp
         {
@@ -165,7 +165,7 @@ namespace eGO.ValidationTypes.FormVersion.v142
         /// </summary>
         [NotNullValidator("Pole 'PSCFOp' musí byť vyplnené!")] 
 [StringLengthValidator(5,5, MessageTemplate="V poli 'PSCFOp' je povolených 5 znakov!")] 
-[RegexValidator("[0-9]+","V poli 'PSCFOp' boli nájdené nepovolené znaky!", MessageTemplate="V poli 'PSCFOp' boli nájdené nepovolené znaky!")] 
+[RegexValidator("^[0-9]+$","V poli 'PSCFOp' boli nájdené nepovolené znaky!", MessageTemplate="V poli 'PSCFOp' boli nájdené nepovolené znaky!")] 
 [XmlNamePath("ziadost_hromadnej_prestavby_vozidla/udaje_ziadatel_FOp/nadpis_adr_zia_FOp/PSCFOp","PSCFOp")] 
         public string PSCFOp
         {
@@ -743,7 +743,7 @@ namespace eGO.ValidationTypes.FormVersion.v142
 /// company branch is required.
 /// </summary>
 [StringLengthValidator(8,8, MessageTemplate="V poli 'IcoFOp' je povolených 8 znakov!")] 
-[RegexValidator("[0-9]+","V poli 'IcoFOp' boli nájdené nepovolené znaky!", MessageTemplate="V poli 'IcoFOp' boli nájdené nepovolené znaky!")] 
+[RegexValidator("^[0-9]+$","V poli 'IcoFOp' boli nájdené nepovolené znaky!", MessageTemplate="V poli 'IcoFOp' boli nájdené nepovolené znaky!")] 
 [XmlNamePath("ziadost_hromadnej_prestavby_vozidla/udaje_ziadatel_FOp/nadpis_PO_FOp/udaje_osoby_PO_FOp/IcoFOp","IcoFOp")] 
         public string IcoFOp
         {
@@ -1111,7 +1111,7 @@ namespace eGO.ValidationTypes.FormVersion.v142
         /// </summary>
         [NotNullValidator("Pole 'ICOPO' musí byť vyplnené!")] 
 [StringLengthValidator(8,8, MessageTemplate="V poli 'ICOPO' je povolených 8 znakov!")] 
-[RegexValidator("[0-9]+","V poli 'ICOPO' boli nájdené nepovolené znaky!", MessageTemplate="V poli 'ICOPO' boli nájdené nepovolené znaky!")] 
+[RegexValidator("^[0-9]+$","V poli 'ICOPO' boli nájdené nepovolené znaky!", MessageTemplate="V poli 'ICOPO' boli nájdené nepovolené znaky!")] 
 [XmlNamePath("ziadost_hromadnej_prestavby_vozidla/udaje_ziadatel_PO/nadpis_PO_PO/udaj_obchodne_meno_PO/udajeObchodnomeno/ICOPO","ICOPO")] 
         public string ICOPO
         {
@@ -1365,7 +1365,7 @@ namespace eGO.ValidationTypes.FormVersion.v142
         /// Optional, with a 150-character limit, while the sole-trader street UlicaFOp is required.
         /// </summary>
         [StringLengthValidator(0,150, MessageTemplate="Pole 'UlicaPO' môže obsahovať najviac 150 znakov!")] 
-[RegexValidator("([^\\s]+(\\s?))+","Pole 'UlicaPO' nesmie začínat medzerou !", MessageTemplate="Pole 'UlicaPO' nesmie začínat medzerou !")] 
+[RegexValidator("^([^\\s]+(\\s?))+","Pole 'UlicaPO' nesmie začínat medzerou !", MessageTemplate="Pole 'UlicaPO' nesmie začínat medzerou !")] 
 [XmlNamePath("ziadost_hromadnej_prestavby_vozidla/udaje_ziadatel_PO/nadpis_adr_zia_PO/UlicaPO","UlicaPO")] 
         public string UlicaPO
         {
@@ -1384,7 +1384,7 @@ namespace eGO.ValidationTypes.FormVersion.v142
         /// postal code is not required here.
         /// </summary>
         [StringLengthValidator(5,5, MessageTemplate="V poli 'PSCPO' je povolených 5 znakov!")] 
-[RegexValidator("[0-9]+","V poli 'PSCPO' boli nájdené nepovolené znaky!", MessageTemplate="V poli 'PSCPO' boli nájdené nepovolené znaky!")] 
+[RegexValidator("^[0-9]+$","V poli 'PSCPO' boli nájdené nepovolené znaky!", MessageTemplate="V poli 'PSCPO' boli nájdené nepovolené znaky!")] 
 [XmlNamePath("ziadost_hromadnej_prestavby_vozidla/udaje_ziadatel_PO/nadpis_adr_zia_PO/PSCPO","PSCPO")] 
         public string PSCPO
         {
